@@ -104,11 +104,12 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 
 		private void officeSummary_Format(object sender, EventArgs e)
 		{
-			// The summary table is built only when at least one patient was fetched.
+			// The summary table and chart are built only when at least one patient was fetched.
 			if (pageIndex > 0)
 			{
 				CrossPatientSummaryTable crossPatientSummaryTable = new CrossPatientSummaryTable(officeGroup);
 				srptSummaryTable.Report = crossPatientSummaryTable;
+				srptOfficeSummary.Report = new CrossPatientSummaryChart(officeGroup);
 			}
 		}
 

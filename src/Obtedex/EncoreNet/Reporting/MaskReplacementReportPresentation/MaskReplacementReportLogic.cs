@@ -1,11 +1,4 @@
 using Zentevik.Obtedex.ActiveReports.DataContainers;
-using Obtedex.EncoreNet.CommonResources.DataObjects;
-using Obtedex.EncoreNet.CommonResources.Logic;
-using Obtedex.EncoreNet.CommonResources.Security;
-using Obtedex.EncoreNet.DataAccess.DataObjects;
-using Obtedex.EncoreNet.LogicalStaticResources.DeviceMiscellaneous;
-using Obtedex.EncoreNet.MaskReplacementOval.DataObjects;
-using Obtedex.EncoreNet.MaskReplacementOval.Logic;
 
 namespace Obtedex.EncoreNet.Reporting.MaskReplacementReportPresentation
 {
