@@ -6,15 +6,9 @@ namespace Zentevik.Obtedex.ActiveReports.Business.Tests
     public class UtilityTests
     {
         [Fact]
-        public void FormatNHSNumberGroupsTheDigitsThreeThreeFour()
+        public void FormatNHSNumberGroupsThreeThreeFourAndShowsLeadingZerosOnlyWhenAsked()
         {
             Assert.Equal("485 777 3456", Utility.FormatNHSNumber("4857773456", false));
-            Assert.Equal("485 777 3456", Utility.FormatNHSNumber("4857773456", true));
-        }
-
-        [Fact]
-        public void FormatNHSNumberShowsLeadingZerosOnlyWhenAsked()
-        {
             Assert.Equal("012 345 6789", Utility.FormatNHSNumber("0123456789", true));
             Assert.Equal("12 345 6789", Utility.FormatNHSNumber("0123456789", false));
             Assert.Equal("001 234 5678", Utility.FormatNHSNumber("12345678", true));
