@@ -93,6 +93,20 @@ namespace Zentevik.Obtedex.ActiveReports.Business.Tests
         }
 
         [Fact]
+        public void EachOfficeReportKeepsItsOwnOfficeWhenBuiltBeforeTheOthersRun()
+        {
+            var leeds = new CrossPatientOffice(Office("Leeds", 60, Group("Dr. Moss", Patient("Ruth Baker", "P-1", 90, 6, 30))));
+            var york = new CrossPatientOffice(Office("York", 60, Group("Dr. Lund", Patient("Omar Reid", "P-4", 66.7, 4.9, 21))));
+
+            var texts = AllTexts(leeds);
+
+            AssertRun(texts, "Leeds", "Floor 2", "Leeds Road");
+            AssertRun(texts, "Ruth Baker", "P-1");
+            Assert.DoesNotContain("York", texts);
+            Assert.DoesNotContain("Omar Reid", texts);
+        }
+
+        [Fact]
         public void SummaryChartDrawsGroupsAtOrAboveTheMinimumGreenAndBelowItRed()
         {
             var report = Report(Settings(), Office("Leeds", 60,

@@ -5,7 +5,7 @@ using System.Threading;
 using GrapeCity.ActiveReports;
 using Xunit;
 
-// The reports share static state (CrossPatientOffice's office group) and draw WinForms controls.
+// The reports draw WinForms controls.
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace Zentevik.Obtedex.ActiveReports.Business.Tests

@@ -15,10 +15,9 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 
 		private int pageIndex = 0;
 		/// <summary>
-		/// Static, so every instance shares the group last passed to a constructor; building a
-		/// second report before the first has run switches the first to the second office's data.
+		/// The office this report prints, as passed to its constructor.
 		/// </summary>
-		private static CrossPatientOfficeGroup officeGroup;
+		private CrossPatientOfficeGroup officeGroup;
 
 		#endregion
 

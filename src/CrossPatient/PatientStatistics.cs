@@ -155,10 +155,11 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 			txtTotalPatient.Text = string.Format(PRABC.Resources.NumPatientsTemplate, totalPatients.ToString());
 
 			// The averages divide by the list's Count, not by totalPatients. With days of 90, 60
-			// and 30 the total column shows 60.00.
-			double totalDaysAverageD = aggTotalDays / patients.PatientStatistics.Count;
-			double hoursOfUseAverageD = aggHoursOfUse / patients.PatientStatistics.Count;
-			double pctComplianceD = aggPctComp / patients.PatientStatistics.Count;
+			// and 30 the total column shows 60.00; an empty list shows 0 rather than NaN.
+			int count = Math.Max(patients.PatientStatistics.Count, 1);
+			double totalDaysAverageD = aggTotalDays / count;
+			double hoursOfUseAverageD = aggHoursOfUse / count;
+			double pctComplianceD = aggPctComp / count;
 
 			txtTotalTotalDays.Text = FormatAverage(totalDaysAverageD, 2);
 			txtTotalAvgHours.Text = FormatAverage(hoursOfUseAverageD, 2);

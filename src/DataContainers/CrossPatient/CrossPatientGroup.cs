@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -21,27 +22,27 @@ namespace Zentevik.Obtedex.ActiveReports.DataContainers.CrossPatient
         public List<CrossPatientStatistics> PatientStatistics { get; set; }
 
         /// <summary>
-        /// The mean of the patients' PercentCompliant; NaN for a group with no patients.
+        /// The mean of the patients' PercentCompliant; 0 for a group with no patients.
         /// </summary>
         public double GetAvgPctCompliant()
         {
-            return PatientStatistics.Sum(p => p.PercentCompliant) / PatientStatistics.Count;
+            return PatientStatistics.Sum(p => p.PercentCompliant) / Math.Max(PatientStatistics.Count, 1);
         }
 
         /// <summary>
-        /// The mean of the patients' TotalDays; NaN for a group with no patients.
+        /// The mean of the patients' TotalDays; 0 for a group with no patients.
         /// </summary>
         public double GetAvgTotalDays()
         {
-            return (double)PatientStatistics.Sum(p => p.TotalDays) / PatientStatistics.Count;
+            return (double)PatientStatistics.Sum(p => p.TotalDays) / Math.Max(PatientStatistics.Count, 1);
         }
 
         /// <summary>
-        /// The mean of the patients' AverageHoursOfUse; NaN for a group with no patients.
+        /// The mean of the patients' AverageHoursOfUse; 0 for a group with no patients.
         /// </summary>
         public double GetAvgHoursOfUse()
         {
-            return PatientStatistics.Sum(p => p.AverageHoursOfUse) / PatientStatistics.Count;
+            return PatientStatistics.Sum(p => p.AverageHoursOfUse) / Math.Max(PatientStatistics.Count, 1);
         }
     }
 }
