@@ -6,8 +6,8 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
     using GrapeCity.ActiveReports.SectionReportModel;
     using C1.Win.C1Chart;
 
-    using DCT = Zentevik.Obtedex.ActiveReports.DataContainers.CrossPatient;
-    using PRABC = Zentevik.Obtedex.ActiveReports.Common.Properties;
+    using Zentevik.Obtedex.ActiveReports.DataContainers.CrossPatient;
+    using Zentevik.Obtedex.ActiveReports.Common.Properties;
     using Encore.Utilities;
 
 	/// <summary>
@@ -19,7 +19,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 		/// Supplied only through the public constructor. ReportStart, FetchData and both Format
 		/// handlers dereference it.
 		/// </summary>
-		private Zentevik.Obtedex.ActiveReports.DataContainers.CrossPatient.CrossPatientGroup patients;
+		private CrossPatientGroup patients;
 		private int pageIndex;
 
 		// Accumulators
@@ -48,7 +48,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
         /// </summary>
         /// <param name="pats"></param>
         ///
-        public PatientStatistics(Zentevik.Obtedex.ActiveReports.DataContainers.CrossPatient.CrossPatientGroup pats)
+        public PatientStatistics(CrossPatientGroup pats)
             : this()
         {
             patients = pats;
@@ -72,7 +72,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
             // column header stays as the designer's patient ID label.
             if (UseNHSNumber)
             {
-                lblPatientID.Text = PRABC.Resources.NHS_Number_NoColon;
+                lblPatientID.Text = Resources.NHS_Number_NoColon;
             }
 		}
 
@@ -128,7 +128,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 				}
 				else
 				{
-					this.txtRxDate.Text = PRABC.Resources.NA;
+					this.txtRxDate.Text = Resources.NA;
 				}
 
 				// Accumulators
@@ -152,7 +152,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 		{
 			// Footer Fields
 
-			txtTotalPatient.Text = string.Format(PRABC.Resources.NumPatientsTemplate, totalPatients.ToString());
+			txtTotalPatient.Text = string.Format(Resources.NumPatientsTemplate, totalPatients.ToString());
 
 			// The averages divide by the list's Count, not by totalPatients. With days of 90, 60
 			// and 30 the total column shows 60.00; an empty list shows 0 rather than NaN.
