@@ -239,7 +239,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
             // 
             resources.ApplyResources(this.picture1, "picture1");
             this.picture1.ImageData = ((System.IO.Stream)(resources.GetObject("picture1.ImageData")));
-            this.picture1.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.picture1.LineColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.picture1.Name = "picture1";
             this.picture1.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
             // 

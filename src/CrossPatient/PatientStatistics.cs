@@ -439,7 +439,7 @@ private void InitializeComponent()
 	this.groupHeaderBG.Left = 0F;
 	this.groupHeaderBG.LineColor = System.Drawing.Color.Navy;
 	this.groupHeaderBG.Name = "groupHeaderBG";
-	this.groupHeaderBG.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(new System.Nullable<float>(9.999999F));
+	this.groupHeaderBG.RoundingRadius = new GrapeCity.ActiveReports.Controls.CornersRadius(9.999999F);
 	this.groupHeaderBG.Top = 0F;
 	this.groupHeaderBG.Width = 7.635F;
 	// 

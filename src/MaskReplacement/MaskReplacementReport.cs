@@ -996,7 +996,7 @@ namespace Zentevik.Obtedex.ActiveReports.Business.MaskReplacement
             this.picture1.Image = ((System.Drawing.Image)(resources.GetObject("picture1.Image")));
             this.picture1.ImageData = ((System.IO.Stream)(resources.GetObject("picture1.ImageData")));
             this.picture1.Left = 0F;
-            this.picture1.LineColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(255)))));
+            this.picture1.LineColor = System.Drawing.Color.FromArgb(255, 255, 255);
             this.picture1.LineWeight = 0F;
             this.picture1.Name = "picture1";
             this.picture1.SizeMode = GrapeCity.ActiveReports.SectionReportModel.SizeModes.Zoom;
