@@ -276,7 +276,6 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatient
 
         private void InitializeComponent()
         {
-			System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(CrossPatientSummaryChart));
             detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
             this.ctGraph = new GrapeCity.ActiveReports.SectionReportModel.CustomControl();
             ((System.ComponentModel.ISupportInitialize)(this.ctGraph)).BeginInit();

@@ -85,7 +85,6 @@ namespace Zentevik.Obtedex.ActiveReports.Business.CrossPatientPhonedIn
         #region ActiveReport Designer generated code
         private void InitializeComponent()
         {
-            System.Resources.ResourceManager resources = new System.Resources.ResourceManager(typeof(OfficeSubreport));
             this.detail = new GrapeCity.ActiveReports.SectionReportModel.Detail();
             this.srptPhonedInGroup = new GrapeCity.ActiveReports.SectionReportModel.SubReport();
             this.txtOfficeName = new GrapeCity.ActiveReports.SectionReportModel.TextBox();
